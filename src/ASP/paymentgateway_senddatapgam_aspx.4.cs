@@ -648,5 +648,170 @@ namespace ASP {
             this.__PageInspector_SetTraceData(@__ctrl, "      \r\n    ", 36989, 62, false);
             return @__ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control160() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = "\r\n                                        </div>\r\n                                ";
+            this.__PageInspector_SetTraceData(@__ctrl, @__ctrl.Text, 33381, 86, true);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivPaymentDetailsSubmitBtn() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.divPaymentDetailsSubmitBtn = @__ctrl;
+            @__ctrl.ID = "divPaymentDetailsSubmitBtn";
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control105();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2;
+            __ctrl2 = this.__BuildControltrUPIID();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control108();
+            __parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl4;
+            __ctrl4 = this.__BuildControltrUPIValidation();
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control112();
+            __parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl6;
+            __ctrl6 = this.__BuildControldivBankingDetails();
+            __parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.LiteralControl __ctrl7;
+            __ctrl7 = this.__BuildControl__control150();
+            __parser.AddParsedSubObject(__ctrl7);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl8;
+            __ctrl8 = this.__BuildControltrAmount();
+            __parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.LiteralControl __ctrl9;
+            __ctrl9 = this.__BuildControl__control154();
+            __parser.AddParsedSubObject(__ctrl9);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl10;
+            __ctrl10 = this.__BuildControltrTransCharge();
+            __parser.AddParsedSubObject(__ctrl10);
+            System.Web.UI.LiteralControl __ctrl11;
+            __ctrl11 = this.__BuildControl__control158();
+            __parser.AddParsedSubObject(__ctrl11);
+            System.Web.UI.LiteralControl __ctrl12;
+            __ctrl12 = this.__BuildControl__control159();
+            __parser.AddParsedSubObject(__ctrl12);
+            System.Web.UI.LiteralControl __ctrl13;
+            __ctrl13 = this.__BuildControl__control160();
+            __parser.AddParsedSubObject(__ctrl13);
+            this.__PageInspector_SetTraceData(@__ctrl, "\r\n                                    ", 19909, 13558, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivDownloadLink() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.divDownloadLink = @__ctrl;
+            @__ctrl.ID = "divDownloadLink";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:none");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 33604, 89, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivBankBanner() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.divBankBanner = @__ctrl;
+            @__ctrl.ID = "divBankBanner";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:none");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 33907, 87, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblPGDOWNMsg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.WebControls.Label)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.WebControls.Label();
+            }
+            this.lblPGDOWNMsg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblPGDOWNMsg";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:none");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 34272, 77, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivUPILicenseMessage() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.divUPILicenseMessage = @__ctrl;
+            @__ctrl.ID = "divUPILicenseMessage";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:none");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 34674, 212, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivMissingErrorSecVisible() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.divMissingErrorSecVisible = @__ctrl;
+            @__ctrl.ID = "divMissingErrorSecVisible";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:none");
+            this.__PageInspector_SetTraceData(@__ctrl, null, 35202, 198, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Repeater __BuildControlrptrAvailBanks() {
+            System.Web.UI.WebControls.Repeater @__ctrl;
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.WebControls.Repeater)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Repeater))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.WebControls.Repeater();
+            }
+            this.rptrAvailBanks = @__ctrl;
+            // Each item of the data source, one available bank, becomes one table row.
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control161));
+            @__ctrl.ID = "rptrAvailBanks";
+            this.__PageInspector_SetTraceData(@__ctrl, null, 35954, 450, false);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control161(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.DataBoundLiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control162();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.DataBoundLiteralControl __BuildControl__control162() {
+            System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                        <tr>\r\n                                            <td class=\"pBA5 pL4\">");
+            @__ctrl.SetStaticString(1, "</td>\r\n                                        </tr>\r\n                                    ");
+            @__ctrl.DataBinding += new System.EventHandler(this.@__DataBind__control162);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 36058, 250, true);
+            return @__ctrl;
+        }
+        
+        public void @__DataBind__control162(object sender, System.EventArgs e) {
+            System.Web.UI.DataBoundLiteralControl target;
+            System.Web.UI.WebControls.RepeaterItem Container;
+            target = ((System.Web.UI.DataBoundLiteralControl)(sender));
+            Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.SetDataBoundString(0, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.XPathBinder.Eval(Container.DataItem, "@Name"), System.Globalization.CultureInfo.CurrentCulture)));
+        }
     }
 }

@@ -17,6 +17,12 @@ namespace ASP {
         private static object __stringResource;
         
         private static object __fileDependencies;
+        
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = global::ASP.paymentgateway_senddatapgam_aspx.__PageInspector_LoadHelper("SetTraceData");
+        
+        private static System.Reflection.MethodInfo __PageInspector_BeginRenderTracingMethod = global::ASP.paymentgateway_senddatapgam_aspx.__PageInspector_LoadHelper("BeginRenderTracing");
+        
+        private static System.Reflection.MethodInfo __PageInspector_EndRenderTracingMethod = global::ASP.paymentgateway_senddatapgam_aspx.__PageInspector_LoadHelper("EndRenderTracing");
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public paymentgateway_senddatapgam_aspx() {
@@ -97,7 +103,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
         /// call in this class costs only a null check. Invoke is given a null target, which works
         /// only because the helper methods are static.
         /// </summary>
-        private void __PageInspector_SetTraceData(object[] parameters) {
+        private void __PageInspector_SetTraceData(params object[] parameters) {
             if ((global::ASP.paymentgateway_senddatapgam_aspx.__PageInspector_SetTraceDataMethod != null)) {
                 __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
             }
@@ -107,7 +113,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
         /// Same null guard as __PageInspector_SetTraceData; with no tracing helper present, the
         /// call is skipped.
         /// </summary>
-        private void __PageInspector_BeginRenderTracing(object[] parameters) {
+        private void __PageInspector_BeginRenderTracing(params object[] parameters) {
             if ((global::ASP.paymentgateway_senddatapgam_aspx.__PageInspector_BeginRenderTracingMethod != null)) {
                 __PageInspector_BeginRenderTracingMethod.Invoke(null, parameters);
             }
@@ -117,7 +123,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
         /// Same null guard as __PageInspector_BeginRenderTracing. Begin and End calls are meant to
         /// pair up around each literal chunk.
         /// </summary>
-        private void __PageInspector_EndRenderTracing(object[] parameters) {
+        private void __PageInspector_EndRenderTracing(params object[] parameters) {
             if ((global::ASP.paymentgateway_senddatapgam_aspx.__PageInspector_EndRenderTracingMethod != null)) {
                 __PageInspector_EndRenderTracingMethod.Invoke(null, parameters);
             }
@@ -945,6 +951,917 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
         __pageInspectorConstructParameters[4] = false;
         __PageInspector_SetTraceData(__pageInspectorConstructParameters);
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control22() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 3340;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdTotalAmount() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hdTotalAmount = @__ctrl;
+            @__ctrl.ID = "hdTotalAmount";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hdTotalAmount";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 3358;
+        __pageInspectorConstructParameters[3] = 78;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control23() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 3436;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdBlockThirdParty() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hdBlockThirdParty = @__ctrl;
+            @__ctrl.ID = "hdBlockThirdParty";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hdBlockThirdParty";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 3454;
+        __pageInspectorConstructParameters[3] = 86;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control24() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 3540;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdPeriodicity() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hdPeriodicity = @__ctrl;
+            @__ctrl.ID = "hdPeriodicity";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hdPeriodicity";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 3558;
+        __pageInspectorConstructParameters[3] = 78;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control25() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 3636;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdBankBrokerCode() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hdBankBrokerCode = @__ctrl;
+            @__ctrl.ID = "hdBankBrokerCode";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hdBankBrokerCode";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 3654;
+        __pageInspectorConstructParameters[3] = 84;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control26() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 3738;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidExpiryDate() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidExpiryDate = @__ctrl;
+            @__ctrl.ID = "hidExpiryDate";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidExpiryDate";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 3756;
+        __pageInspectorConstructParameters[3] = 78;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control27() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 3834;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidCurrentDate() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidCurrentDate = @__ctrl;
+            @__ctrl.ID = "hidCurrentDate";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidCurrentDate";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 3852;
+        __pageInspectorConstructParameters[3] = 80;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control28() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 3932;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidExpiryRange() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidExpiryRange = @__ctrl;
+            @__ctrl.ID = "hidExpiryRange";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidExpiryRange";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 3950;
+        __pageInspectorConstructParameters[3] = 80;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control29() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4030;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidManagerVersion() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidManagerVersion = @__ctrl;
+            @__ctrl.ID = "hidManagerVersion";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidManagerVersion";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4048;
+        __pageInspectorConstructParameters[3] = 86;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control30() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4134;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidDefaultBank() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidDefaultBank = @__ctrl;
+            @__ctrl.ID = "hidDefaultBank";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidDefaultBank";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4152;
+        __pageInspectorConstructParameters[3] = 80;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control31() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4232;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidHoldExpiryDate() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidHoldExpiryDate = @__ctrl;
+            @__ctrl.ID = "hidHoldExpiryDate";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidHoldExpiryDate";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4250;
+        __pageInspectorConstructParameters[3] = 86;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control32() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4336;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidMappedBank() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidMappedBank = @__ctrl;
+            @__ctrl.ID = "hidMappedBank";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidMappedBank";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4354;
+        __pageInspectorConstructParameters[3] = 78;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control33() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4432;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdBankListUrl() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hdBankListUrl = @__ctrl;
+            @__ctrl.ID = "hdBankListUrl";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hdBankListUrl";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4450;
+        __pageInspectorConstructParameters[3] = 78;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control34() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4528;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidIncludeTransCharge() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidIncludeTransCharge = @__ctrl;
+            @__ctrl.ID = "hidIncludeTransCharge";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidIncludeTransCharge";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4546;
+        __pageInspectorConstructParameters[3] = 94;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control35() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4640;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidATOMPGAmt() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidATOMPGAmt = @__ctrl;
+            @__ctrl.ID = "hidATOMPGAmt";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidATOMPGAmt";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4658;
+        __pageInspectorConstructParameters[3] = 76;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control36() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4734;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidATOMPGErrMsg() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidATOMPGErrMsg = @__ctrl;
+            @__ctrl.ID = "hidATOMPGErrMsg";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidATOMPGErrMsg";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4752;
+        __pageInspectorConstructParameters[3] = 82;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control37() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4834;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidErrMsgTitle() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidErrMsgTitle = @__ctrl;
+            @__ctrl.ID = "hidErrMsgTitle";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidErrMsgTitle";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4852;
+        __pageInspectorConstructParameters[3] = 80;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control38() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 4932;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidS2SValue() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidS2SValue = @__ctrl;
+            @__ctrl.ID = "hidS2SValue";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidS2SValue";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 4950;
+        __pageInspectorConstructParameters[3] = 74;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control39() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 5024;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidAvailableBal() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidAvailableBal = @__ctrl;
+            @__ctrl.ID = "hidAvailableBal";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidAvailableBal";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 5042;
+        __pageInspectorConstructParameters[3] = 82;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control40() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 5124;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidCSSFileName() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hidCSSFileName = @__ctrl;
+            @__ctrl.ID = "hidCSSFileName";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hidCSSFileName";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 5142;
+        __pageInspectorConstructParameters[3] = 80;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control41() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 5222;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdNetBankingShow() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hdNetBankingShow = @__ctrl;
+            @__ctrl.ID = "hdNetBankingShow";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hdNetBankingShow";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 5240;
+        __pageInspectorConstructParameters[3] = 84;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control42() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 5324;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdDebitCardShow() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hdDebitCardShow = @__ctrl;
+            @__ctrl.ID = "hdDebitCardShow";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hdDebitCardShow";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 5342;
+        __pageInspectorConstructParameters[3] = 82;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control43() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                ");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 5424;
+__pageInspectorParameters[3] = 18;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhdUPIShow() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+            this.hdUPIShow = @__ctrl;
+            @__ctrl.ID = "hdUPIShow";
+            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.Name = "hdUPIShow";
+            
+        object[] __pageInspectorConstructParameters = new object[5];
+        __pageInspectorConstructParameters[0] = @__ctrl;
+        __pageInspectorConstructParameters[2] = 5442;
+        __pageInspectorConstructParameters[3] = 70;
+        __pageInspectorConstructParameters[4] = false;
+        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control163() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+</body>
+</html>
+");
+
+object[] __pageInspectorParameters = new object[5];
+__pageInspectorParameters[0] = @__ctrl;
+__pageInspectorParameters[2] = 37051;
+__pageInspectorParameters[3] = 21;
+__pageInspectorParameters[4] = true;
+__PageInspector_SetTraceData(__pageInspectorParameters);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Adds the page's root controls in markup order: the doctype, the head, the script
+        /// includes, hidFlag, the form, lblProcessOpen and the closing body and html tags.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(paymentgateway_senddatapgam_aspx @__ctrl) {
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control2();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlHead __ctrl2;
+            __ctrl2 = this.__BuildControlHead1();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control5();
+            __parser.AddParsedSubObject(__ctrl3);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl4;
+            __ctrl4 = this.__BuildControlhidFlag();
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control6();
+            __parser.AddParsedSubObject(__ctrl5);
+            global::System.Web.UI.HtmlControls.HtmlForm __ctrl6;
+            __ctrl6 = this.__BuildControlfrmSendDataPGAM();
+            __parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.LiteralControl __ctrl7;
+            __ctrl7 = this.__BuildControl__control183();
+            __parser.AddParsedSubObject(__ctrl7);
+            global::System.Web.UI.WebControls.Literal __ctrl8;
+            __ctrl8 = this.__BuildControllblProcessOpen();
+            __parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.LiteralControl __ctrl9;
+            __ctrl9 = this.__BuildControl__control163();
+            __parser.AddParsedSubObject(__ctrl9);
+        }
+        
+        /// <summary>
+        /// Points the page at its string resource before the tree is built, so that the
+        /// WriteUTF8ResourceString calls in the render methods find their markup.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.paymentgateway_senddatapgam_aspx.__stringResource, 0);
+            this.__BuildControlTree(this);
+            this.AddWrappedFileDependencies(global::ASP.paymentgateway_senddatapgam_aspx.__fileDependencies);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            return 1460563329;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(System.Web.HttpContext context) {
+            base.ProcessRequest(context);
         }
     }
 }

@@ -7,16 +7,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Drawing.Imaging;
 using System.Runtime.Remoting;
-using FT.BL;
-using FT.SupportBL;
-using FT.UI;
-using FT.UI.UIUtility;
-using FT.ModelBL;
 
-using FT.GenericBL;
-using ASCrypt;
-using FT.WebBL;
-using FT.BLC;
 
 namespace ASP
 {
