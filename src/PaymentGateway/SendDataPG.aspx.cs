@@ -1,11 +1,18 @@
 using System;
+using System.Collections;
+using System.Globalization;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Xml;
 
 namespace FT.PaymentGateway
 {
     /// <summary>
     /// Code-behind of SendDataPGAM.aspx: the page on which a client picks how to pay (net banking,
     /// debit card or UPI), the product, bank, gateway and account, checks balances and blocked
-    /// amounts, and validates a UPI ID. Its control fields are in senddatapgam.aspx.cs.
+    /// amounts, and validates a UPI ID. Its control fields are in senddatapgam.aspx.cs; products,
+    /// banks and UPI gateways come from App_Data/PaymentGateway.xml.
     /// </summary>
     public partial class SendDataPG
     {
@@ -14,32 +21,122 @@ namespace FT.PaymentGateway
         /// </summary>
         protected string passwordCaption = "OTP";
 
+        private XmlDocument settings;
+
+        private XmlDocument Settings
+        {
+            get
+            {
+                if (settings == null)
+                {
+                    settings = new XmlDocument();
+                    settings.Load(Server.MapPath("~/App_Data/PaymentGateway.xml"));
+                }
+                return settings;
+            }
+        }
+
+        /// <summary>
+        /// Rows of the net banking and debit card options, hidden while UPI is chosen.
+        /// </summary>
+        private HtmlControl[] BankRows
+        {
+            get { return new HtmlControl[] { trBank, trPGGateway, trMappedBanks, trAccountNo, trLienUnLien, trExpiryDate, divBankingDetails }; }
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (!IsPostBack)
+            {
+                // The trading client opens the page with one parameter for each hidden input.
+                foreach (Control parent in new Control[] { this, frmSendDataPGAM })
+                {
+                    foreach (Control control in parent.Controls)
+                    {
+                        HtmlInputHidden hidden = control as HtmlInputHidden;
+                        string value = hidden == null ? null : Request.QueryString[hidden.ID] ?? Request.Form[hidden.ID];
+                        if (value != null)
+                        {
+                            hidden.Value = value;
+                        }
+                    }
+                }
+                FillList(cmbPeriodicity, null, Settings.SelectNodes("/PaymentGateway/Product"));
+                if (cmbPeriodicity.Items.FindByValue(hdProduct.Value) != null)
+                {
+                    cmbPeriodicity.SelectedValue = hdProduct.Value;
+                }
+                hidAvailableBal.Value = Format(Amount(Find("Product", cmbPeriodicity.SelectedValue), "AvailableBalance"));
+                FillBanks("NB");
+                rdNetBanking.Visible = hdNetBankingShow.Value != "N";
+                rdDebitCard.Visible = hdDebitCardShow.Value != "N";
+                rdUPI.Visible = hdUPIShow.Value != "N";
+                txtAmount.Value = hdTotalAmount.Value;
+                DateTime currentDate;
+                int expiryRange;
+                if (DateTime.TryParseExact(hidCurrentDate.Value, DateTimePickerUC1.DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out currentDate)
+                    && int.TryParse(hidExpiryRange.Value, out expiryRange))
+                {
+                    lblDateRange.Text = currentDate.ToString(DateTimePickerUC1.DateFormat, CultureInfo.InvariantCulture) + " to "
+                        + currentDate.AddDays(expiryRange).ToString(DateTimePickerUC1.DateFormat, CultureInfo.InvariantCulture);
+                }
+                if (cmbBank.Items.FindByValue(hidDefaultBank.Value) != null)
+                {
+                    cmbBank.SelectedValue = hidDefaultBank.Value;
+                    ApplyBank();
+                }
+            }
+            DateTimePickerUC1.Text = hidHoldExpiryDate.Value;
         }
 
         protected void rdPaymentOption_CheckChanged(object sender, EventArgs e)
         {
+            if (rdUPI.Checked)
+            {
+                FillList(ddlUPIGateway, "Select UPI Gateway", Settings.SelectNodes("/PaymentGateway/UPIGateway"));
+                Show(true, trUPIGateway);
+                Show(false, BankRows);
+            }
+            else
+            {
+                FillBanks(rdDebitCard.Checked ? "DC" : "NB");
+                Show(true, BankRows);
+                Show(false, trUPIGateway, trUPIID, trUPIValidation);
+            }
         }
 
         protected void cmbPeriodicity_SelectedIndexChanged(object sender, EventArgs e)
         {
+            hdPeriodicity.Value = cmbPeriodicity.SelectedValue;
+            hidAvailableBal.Value = Format(Amount(Find("Product", cmbPeriodicity.SelectedValue), "AvailableBalance"));
         }
 
         protected void cmbBank_selectedIndexChanged(object sender, EventArgs e)
         {
+            ApplyBank();
         }
 
         protected void cmbMappedBank_selectedIndexChanged(object sender, EventArgs e)
         {
+            hidMappedBank.Value = cmbMappedBank.SelectedValue;
         }
 
         protected void ddlBankacct_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // The balances shown belonged to the account chosen before.
+            ftwlAmtLedgerVal.Text = ftwlAvailBalVal.Text = ftwlAmtBlkVal.Text = ftwlAmtReleasableVal.Text = "";
+            txtFundAvail.Value = txtSIBFundAvail.Value = "";
+            Show(false, trAmtLedger, trAvailBal, trBlockAmt, trAmtReleasable);
         }
 
         protected void ddlUPIGateway_SelectedIndexChanged(object sender, EventArgs e)
         {
+            bool chosen = ddlUPIGateway.SelectedValue != "0";
+            if (chosen)
+            {
+                hdBankCode.Value = ddlUPIGateway.SelectedValue;
+            }
+            Show(chosen, trUPIID, trUPIValidation);
         }
 
         protected void lnkValidateVPA_Click(object sender, EventArgs e)
@@ -52,6 +149,99 @@ namespace FT.PaymentGateway
 
         protected void lnkCheckBlkAmt_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Lists the banks that offer the payment mode (NB or DC) in cmbBank and rptrAvailBanks.
+        /// </summary>
+        private void FillBanks(string mode)
+        {
+            XmlNodeList banks = Settings.SelectNodes("/PaymentGateway/Bank[contains(concat(' ', @Modes, ' '), ' " + mode + " ')]");
+            FillList(cmbBank, "Select Bank", banks);
+            rptrAvailBanks.DataSource = banks;
+            rptrAvailBanks.DataBind();
+        }
+
+        /// <summary>
+        /// Fills the rows that depend on the bank chosen in cmbBank, or hides them for "Select Bank".
+        /// </summary>
+        private void ApplyBank()
+        {
+            XmlElement bank = Find("Bank", cmbBank.SelectedValue);
+            if (bank == null)
+            {
+                Show(false, trMappedBanks, trAccountNo, trTransCharge, trLienUnLien, trExpiryDate, trFundAvailable, trSIBFundAvailable, trAmtBlk);
+                return;
+            }
+            hdBankCode.Value = bank.GetAttribute("Code");
+            FillList(cmbGateway, "Select Gateway", bank.SelectNodes("Gateway"));
+            FillList(cmbMappedBank, null, bank.SelectNodes("MappedBank"));
+            Show(cmbMappedBank.Items.Count > 0, trMappedBanks);
+            ddlBankacct.Items.Clear();
+            foreach (XmlElement account in bank.SelectNodes("Account"))
+            {
+                ddlBankacct.Items.Add(account.GetAttribute("Number"));
+            }
+            bool hasAccounts = ddlBankacct.Items.Count > 0;
+            Show(hasAccounts, trAccountNo);
+            txtTransCharge.Value = Format(Amount(bank, "TransCharge"));
+            Show(hidIncludeTransCharge.Value == "Y", trTransCharge);
+            bool fundHold = bank.GetAttribute("FundHold") == "Y";
+            Show(fundHold, trLienUnLien, trExpiryDate, trSIBFundAvailable, trAmtBlk);
+            Show(!fundHold && hasAccounts, trFundAvailable);
+        }
+
+        /// <summary>
+        /// The product, bank or UPI gateway of the settings with this code, or null.
+        /// </summary>
+        private XmlElement Find(string kind, string code)
+        {
+            foreach (XmlElement element in Settings.SelectNodes("/PaymentGateway/" + kind))
+            {
+                if (element.GetAttribute("Code") == code)
+                {
+                    return element;
+                }
+            }
+            return null;
+        }
+
+        private static void FillList(ListControl list, string placeholder, IEnumerable items)
+        {
+            list.Items.Clear();
+            if (placeholder != null)
+            {
+                list.Items.Add(new ListItem(placeholder, "0"));
+            }
+            foreach (XmlElement item in items)
+            {
+                list.Items.Add(new ListItem(item.GetAttribute("Name"), item.GetAttribute("Code")));
+            }
+        }
+
+        private static void Show(bool show, params HtmlControl[] rows)
+        {
+            foreach (HtmlControl row in rows)
+            {
+                if (show)
+                {
+                    row.Style.Remove("display");
+                }
+                else
+                {
+                    row.Style["display"] = "none";
+                }
+            }
+        }
+
+        private static decimal Amount(XmlElement element, string attribute)
+        {
+            return decimal.Parse(element.GetAttribute(attribute), CultureInfo.InvariantCulture);
+        }
+
+        private static string Format(decimal amount)
+        {
+            return amount.ToString("0.00", CultureInfo.InvariantCulture);
         }
     }
 }
