@@ -102,7 +102,8 @@ test('choosing a UPI gateway records it and asks for the UPI ID, the placeholder
     let page = await postBack(await open(), 'rdUPI', { PaymentOption: 'rdUPI' });
     page = await postBack(page, 'ddlUPIGateway', { ddlUPIGateway: 'UPIB' });
     assert.strictEqual(page.value('hdBankCode'), 'UPIB');
-    assert.deepStrictEqual(shown(page, ['trUPIID', 'trUPIValidation']), { trUPIID: true, trUPIValidation: true });
+    assert.deepStrictEqual(shown(page, ['trUPIGateway', 'trUPIID', 'trUPIValidation']),
+        { trUPIGateway: true, trUPIID: true, trUPIValidation: true }, 'rows shown before stay shown');
     page = await postBack(page, 'ddlUPIGateway', { ddlUPIGateway: '0' });
     assert.deepStrictEqual(shown(page, ['trUPIID', 'trUPIValidation']), { trUPIID: false, trUPIValidation: false });
 });

@@ -219,18 +219,16 @@ namespace FT.PaymentGateway
             }
         }
 
+        /// <summary>
+        /// Shows or hides the rows through their style attribute, which holds nothing else. (Under
+        /// Mono, a Style collection emptied by Remove drops the attribute from view state, so the
+        /// markup's display:none would come back on the next postback.)
+        /// </summary>
         private static void Show(bool show, params HtmlControl[] rows)
         {
             foreach (HtmlControl row in rows)
             {
-                if (show)
-                {
-                    row.Style.Remove("display");
-                }
-                else
-                {
-                    row.Style["display"] = "none";
-                }
+                row.Attributes["style"] = show ? "" : "display:none";
             }
         }
 
