@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -139,16 +140,51 @@ namespace FT.PaymentGateway
             Show(chosen, trUPIID, trUPIValidation);
         }
 
+        /// <summary>
+        /// Checks that the UPI ID has the form name@handle; no UPI service is asked.
+        /// </summary>
         protected void lnkValidateVPA_Click(object sender, EventArgs e)
         {
+            string upiId = txtUPIID.Value.Trim();
+            if (upiId.Length == 0)
+            {
+                lblValidateVPAMsg.Text = "Please enter the UPI ID.";
+            }
+            else if (!Regex.IsMatch(upiId, @"^[\w.-]+@[A-Za-z]+$"))
+            {
+                lblValidateVPAMsg.Text = "Invalid UPI ID.";
+            }
+            else
+            {
+                lblValidateVPAMsg.Text = "UPI ID is valid.";
+            }
         }
 
         protected void btnGetFundAvailable_ServerClick(object sender, EventArgs e)
         {
+            XmlElement account = ChosenAccount();
+            if (account != null)
+            {
+                txtFundAvail.Value = Format(Amount(account, "Ledger") - Amount(account, "Blocked"));
+            }
         }
 
+        /// <summary>
+        /// Shows the ledger, available, blocked and releasable amounts of the chosen account.
+        /// </summary>
         protected void lnkCheckBlkAmt_Click(object sender, EventArgs e)
         {
+            XmlElement account = ChosenAccount();
+            if (account == null)
+            {
+                return;
+            }
+            decimal ledger = Amount(account, "Ledger");
+            decimal blocked = Amount(account, "Blocked");
+            ftwlAmtLedgerVal.Text = Format(ledger);
+            ftwlAvailBalVal.Text = txtSIBFundAvail.Value = Format(ledger - blocked);
+            ftwlAmtBlkVal.Text = ftwlAmtReleasableVal.Text = Format(blocked);
+            Show(true, trAmtLedger, trAvailBal, trBlockAmt, trAmtReleasable);
         }
 
         /// <summary>
@@ -189,6 +225,27 @@ namespace FT.PaymentGateway
             bool fundHold = bank.GetAttribute("FundHold") == "Y";
             Show(fundHold, trLienUnLien, trExpiryDate, trSIBFundAvailable, trAmtBlk);
             Show(!fundHold && hasAccounts, trFundAvailable);
+        }
+
+        /// <summary>
+        /// The account chosen in ddlBankacct of the bank chosen in cmbBank. Without one,
+        /// hidSIBHoldErrMsg takes the message that the page shows on load, and it is null.
+        /// </summary>
+        private XmlElement ChosenAccount()
+        {
+            XmlElement bank = Find("Bank", cmbBank.SelectedValue);
+            if (bank != null)
+            {
+                foreach (XmlElement account in bank.SelectNodes("Account"))
+                {
+                    if (account.GetAttribute("Number") == ddlBankacct.SelectedValue)
+                    {
+                        return account;
+                    }
+                }
+            }
+            hidSIBHoldErrMsg.Value = "Please select an account.";
+            return null;
         }
 
         /// <summary>
