@@ -67,7 +67,7 @@ namespace FT.PaymentGateway
                 {
                     cmbPeriodicity.SelectedValue = hdProduct.Value;
                 }
-                hidAvailableBal.Value = Format(Amount(Find("Product", cmbPeriodicity.SelectedValue), "AvailableBalance"));
+                ShowAvailableBalance();
                 FillBanks("NB");
                 rdNetBanking.Visible = hdNetBankingShow.Value != "N";
                 rdDebitCard.Visible = hdDebitCardShow.Value != "N";
@@ -109,7 +109,7 @@ namespace FT.PaymentGateway
         protected void cmbPeriodicity_SelectedIndexChanged(object sender, EventArgs e)
         {
             hdPeriodicity.Value = cmbPeriodicity.SelectedValue;
-            hidAvailableBal.Value = Format(Amount(Find("Product", cmbPeriodicity.SelectedValue), "AvailableBalance"));
+            ShowAvailableBalance();
         }
 
         protected void cmbBank_selectedIndexChanged(object sender, EventArgs e)
@@ -188,6 +188,15 @@ namespace FT.PaymentGateway
         }
 
         /// <summary>
+        /// The available balance of the product chosen in cmbPeriodicity, which the page writes
+        /// out from hidAvailableBal.
+        /// </summary>
+        private void ShowAvailableBalance()
+        {
+            hidAvailableBal.Value = Format(Amount(Find("Product", cmbPeriodicity.SelectedValue), "AvailableBalance"));
+        }
+
+        /// <summary>
         /// Lists the banks that offer the payment mode (NB or DC) in cmbBank and rptrAvailBanks.
         /// </summary>
         private void FillBanks(string mode)
@@ -249,7 +258,7 @@ namespace FT.PaymentGateway
         }
 
         /// <summary>
-        /// The product, bank or UPI gateway of the settings with this code, or null.
+        /// The product or bank of the settings with this code, or null.
         /// </summary>
         private XmlElement Find(string kind, string code)
         {
