@@ -44,7 +44,7 @@ test('with no account chosen the checks give the message and change nothing else
     page = await click(await withBank('PLAIN'), 'btnGetSIBFundAvailable');
     assert.strictEqual(page.value('hidSIBHoldErrMsg'), 'Please select an account.');
     assert.strictEqual(page.value('txtSIBFundAvail'), '');
-    assert.strictEqual(page.text('ftwlAmtLedgerVal'), '0.00');
+    assert.strictEqual(page.text('ftwlAmtLedgerVal'), '');
     assert.ok(BALANCE_ROWS.every((id) => !page.shown(id)));
 });
 

@@ -2,7 +2,7 @@
 // and UPI gateway, on the banks of tests/data/PaymentGateway.xml.
 const test = require('node:test');
 const assert = require('node:assert');
-const { open, postBack } = require('./helpers');
+const { open, postBack, click } = require('./helpers');
 
 const BANK_DEPENDENT = ['trMappedBanks', 'trAccountNo', 'trTransCharge', 'trLienUnLien', 'trExpiryDate',
     'trFundAvailable', 'trSIBFundAvailable', 'trAmtBlk'];
@@ -47,8 +47,12 @@ test('a payment-option flag "N" hides its radio', async () => {
 });
 
 test('the payment option lists its banks or UPI gateways and shows its rows', async () => {
-    let page = await postBack(await open(), 'rdDebitCard', { PaymentOption: 'rdDebitCard' });
+    let page = await postBack(await open({ hidDefaultBank: 'HARB', hidIncludeTransCharge: 'Y' }), 'rdDebitCard',
+        { PaymentOption: 'rdDebitCard' });
     assert.deepStrictEqual(page.options('cmbBank').map((o) => o.value), ['0', 'HARB', 'CARD']);
+    assert.strictEqual(page.selected('cmbBank').value, '0');
+    assert.deepStrictEqual(page.options('cmbGateway').map((o) => o.text), ['Select Gateway'], 'the default bank is gone');
+    assert.deepStrictEqual(shown(page, BANK_DEPENDENT), all(BANK_DEPENDENT, false));
     assert.deepStrictEqual(page.doc.querySelectorAll('table.tbls09 tr').map((tr) => tr.text.trim()).slice(-2),
         ['Harbour Bank', 'Card Bank']);
 
@@ -60,7 +64,9 @@ test('the payment option lists its banks or UPI gateways and shows its rows', as
     page = await postBack(page, 'rdNetBanking', { PaymentOption: 'rdNetBanking' });
     assert.deepStrictEqual(page.options('cmbBank').map((o) => o.value), ['0', 'HARB', 'COAST', 'PLAIN']);
     const upiRows = ['trUPIGateway', 'trUPIID', 'trUPIValidation'];
-    assert.deepStrictEqual(shown(page, [...upiRows, ...bankRows]), { ...all(upiRows, false), ...all(bankRows, true) });
+    const selectBankRows = ['trBank', 'trPGGateway', 'divBankingDetails'];
+    assert.deepStrictEqual(shown(page, [...upiRows, ...bankRows]),
+        { ...all(upiRows, false), ...all(bankRows, false), ...all(selectBankRows, true) });
 });
 
 test('choosing a product records it and shows its balance', async () => {
@@ -85,11 +91,18 @@ test('the bank rows follow the bank: fund hold, no mapped banks or accounts, "Se
     assert.deepStrictEqual(shown(page, BANK_DEPENDENT), {
         ...all(FUND_HOLD_ROWS, true), trMappedBanks: false, trAccountNo: true, trTransCharge: false, trFundAvailable: false,
     });
-    page = await postBack(page, 'cmbBank', { cmbBank: 'PLAIN' });
+    page = await postBack(await postBack(page, 'lnkCheckBlkAmt', { ddlBankacct: '22220001' }), 'cmbBank', { cmbBank: 'PLAIN' });
     assert.deepStrictEqual(page.options('ddlBankacct'), []);
     assert.deepStrictEqual(shown(page, BANK_DEPENDENT), all(BANK_DEPENDENT, false));
-    page = await postBack(await postBack(page, 'cmbBank', { cmbBank: 'HARB' }), 'cmbBank', { cmbBank: '0' });
+    const balances = ['ftwlAmtLedgerVal', 'ftwlAvailBalVal', 'ftwlAmtBlkVal', 'ftwlAmtReleasableVal'];
+    assert.deepStrictEqual([...balances.map((id) => page.text(id)), page.value('txtSIBFundAvail')], ['', '', '', '', ''],
+        'the balances of the bank before are cleared');
+    assert.ok(['trAmtLedger', 'trAvailBal', 'trBlockAmt', 'trAmtReleasable'].every((id) => !page.shown(id)));
+    page = await click(await postBack(page, 'cmbBank', { cmbBank: 'HARB' }), 'btnGetFundAvailable', { ddlBankacct: '11110001' });
+    page = await postBack(page, 'cmbBank', { cmbBank: '0' });
     assert.deepStrictEqual(shown(page, BANK_DEPENDENT), all(BANK_DEPENDENT, false));
+    assert.deepStrictEqual(page.options('cmbGateway').map((o) => o.text), ['Select Gateway']);
+    assert.strictEqual(page.value('txtFundAvail'), '');
 });
 
 test('choosing a mapped bank records it', async () => {

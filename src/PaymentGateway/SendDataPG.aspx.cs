@@ -102,6 +102,8 @@ namespace FT.PaymentGateway
             {
                 FillBanks(rdDebitCard.Checked ? "DC" : "NB");
                 Show(true, BankRows);
+                // The refilled list shows "Select Bank": the rows follow it as on choosing it.
+                cmbBank_selectedIndexChanged(sender, e);
                 Show(false, trUPIGateway, trUPIID, trUPIValidation);
             }
         }
@@ -114,6 +116,8 @@ namespace FT.PaymentGateway
 
         protected void cmbBank_selectedIndexChanged(object sender, EventArgs e)
         {
+            // The account changes with the bank.
+            ddlBankacct_SelectedIndexChanged(sender, e);
             ApplyBank();
         }
 
@@ -208,13 +212,15 @@ namespace FT.PaymentGateway
         }
 
         /// <summary>
-        /// Fills the rows that depend on the bank chosen in cmbBank, or hides them for "Select Bank".
+        /// Fills the rows that depend on the bank chosen in cmbBank, or hides them and leaves no
+        /// gateway for "Select Bank".
         /// </summary>
         private void ApplyBank()
         {
             XmlElement bank = Find("Bank", cmbBank.SelectedValue);
             if (bank == null)
             {
+                FillList(cmbGateway, "Select Gateway", new XmlElement[0]);
                 Show(false, trMappedBanks, trAccountNo, trTransCharge, trLienUnLien, trExpiryDate, trFundAvailable, trSIBFundAvailable, trAmtBlk);
                 return;
             }
