@@ -27,7 +27,7 @@ http {
     scgi_temp_path $RUN/scgi;
     server {
         listen 127.0.0.1:$PORT;
-        root $WEBROOT;
+        root "$WEBROOT";
         location / {
             fastcgi_pass 127.0.0.1:$FASTCGI_PORT;
             include /etc/nginx/fastcgi_params;

@@ -7,7 +7,8 @@ cd "$(dirname "$0")/.."
 dotnet build -nologo -v q SendDataPGAM.csproj
 (cd tests && npm ci --no-audit --no-fund --loglevel=error)
 
-SITE=$(mktemp -d)
+# A web root whose path holds a space, as start.sh must serve any folder.
+SITE=$(mktemp -d "${TMPDIR:-/tmp}/site copy.XXXXXX")
 cp -r src/. "$SITE"
 mkdir -p "$SITE/App_Data"
 cp tests/data/PaymentGateway.xml "$SITE/App_Data/"
