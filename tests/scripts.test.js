@@ -45,10 +45,12 @@ test('choosing a bank records it and posts back', async () => {
     assert.deepStrictEqual(page.errors, []);
 });
 
-test('Release hides the hold expiry date and Hold shows it', async () => {
+test('Release hides the hold expiry date, also after a postback, and Hold shows it', async () => {
     const page = await openPage('?hidCurrentDate=13-12-2026&hidExpiryRange=5');
     const ids = ['tdlblExDt', 'tdExDt', 'lblDateRange'];
     await page.click('#rdUnlien');
+    assert.deepStrictEqual(await displayed(page, ids), [false, false, false]);
+    await Promise.all([page.waitForNavigation(), page.selectOption('#cmbPeriodicity', 'FO')]);
     assert.deepStrictEqual(await displayed(page, ids), [false, false, false]);
     await page.click('#rdLien');
     assert.deepStrictEqual(await displayed(page, ids), [true, true, true]);

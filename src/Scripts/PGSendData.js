@@ -64,8 +64,10 @@ function OpenCipherTnC() {
     return false;
 }
 
-// A fund hold message from the server is shown once, on the page it came with.
+// A fund hold message from the server is shown once, on the page it came with. Release, still
+// chosen after a postback, keeps the hold expiry date hidden.
 window.addEventListener('load', function () {
+    ShowHideExpiryDate($id('rdUnlien').checked);
     var message = $id('hidSIBHoldErrMsg');
     if (message.value !== 'false') {
         alert(message.value);
