@@ -19,8 +19,9 @@ function all(ids, value) {
 test('opening fills the page from its parameters and settings', async () => {
     const page = await open({
         hdKey: 'K-1', hdProduct: 'FO', hdTotalAmount: '2500', hidCurrentDate: '13-12-2026', hidExpiryRange: '10',
-        hidHoldExpiryDate: '20-12-2026', hidDefaultBank: 'HARB',
+        hidHoldExpiryDate: '20-12-2026', hidDefaultBank: 'HARB', hidCSSFileName: '../Styles/Blue Theme.css',
     });
+    assert.strictEqual(page.doc.querySelector('link').getAttribute('href'), '../Styles/Blue Theme.css');
     assert.strictEqual(page.value('hdKey'), 'K-1');
     assert.deepStrictEqual(page.options('cmbPeriodicity').map((o) => o.value), ['EQ', 'FO']);
     assert.strictEqual(page.selected('cmbPeriodicity').value, 'FO');

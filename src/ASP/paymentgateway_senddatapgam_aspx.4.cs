@@ -112,10 +112,10 @@ namespace ASP {
             this.WriteUTF8ResourceString(__w, 392, 354, true);
             this.__PageInspector_EndRenderTracing(__w);
             this.__PageInspector_BeginRenderTracing(__w, "/OdinWebCommon/PaymentGateway/SendDataPGAM.aspx", 13432, 26, false);
-            // The available balance is written as raw text straight from the hidden field's value
-            // into the visible page. This output therefore depends on hidAvailableBal already
-            // holding its value by render time.
-            __w.Write(this.hidAvailableBal.Value);
+            // The available balance is written, HTML-encoded, from the hidden field's value into
+            // the visible page. This output therefore depends on hidAvailableBal already holding
+            // its value by render time.
+            __w.Write(System.Web.HttpUtility.HtmlEncode(this.hidAvailableBal.Value));
             this.__PageInspector_EndRenderTracing(__w);
             this.__PageInspector_BeginRenderTracing(__w, "/OdinWebCommon/PaymentGateway/SendDataPGAM.aspx", 13458, 124, true);
             __w.Write("</div>\r\n                                    </div>\r\n                                </div>\r\n                                ");
@@ -150,7 +150,7 @@ namespace ASP {
             this.__PageInspector_EndRenderTracing(__w);
             parameterContainer.Controls[10].RenderControl(__w);
             this.__PageInspector_BeginRenderTracing(__w, "/OdinWebCommon/PaymentGateway/SendDataPGAM.aspx", 33467, 137, true);
-            // Controls[11] and [12], the submit button container and the download link container,
+            // Controls[11] and [12], the download link container and the bank banner container,
             // are emitted inside wrappers styled display:none. They are present in the page but
             // hidden until client-side script shows them.
             __w.Write("\r\n                                <div style=\"display:none\">                                   \r\n                                        ");

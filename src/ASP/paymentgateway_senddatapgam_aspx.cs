@@ -256,10 +256,8 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
                     1002,
                     13,
                     true});
-            // The opening quote of the href is not written here, and the value below is not
-            // wrapped in quotes either. Whatever hidCSSFileName holds becomes the attribute value
-            // as it stands.
-            __w.Write("\r\n<link href=");
+            // The href is quoted, so the value below may hold spaces.
+            __w.Write("\r\n<link href=\"");
             __PageInspector_EndRenderTracing(new object[] {
                     __w});
             __PageInspector_BeginRenderTracing(new object[] {
@@ -268,11 +266,8 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
                     1015,
                     25,
                     false});
-            // The value is written as is, with no quotes around it and no HTML encoding. It must
-            // therefore be a single token that works as an unquoted href, for example a relative
-            // stylesheet path with no spaces, quotes or angle brackets. An empty value leaves the
-            // attribute with nothing after the equals sign.
-            __w.Write(this.hidCSSFileName.Value);
+            // The value comes with the request, so it is encoded for the attribute.
+            __w.Write(System.Web.HttpUtility.HtmlAttributeEncode(this.hidCSSFileName.Value));
             __PageInspector_EndRenderTracing(new object[] {
                     __w});
             __PageInspector_BeginRenderTracing(new object[] {
@@ -281,7 +276,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
                     1040,
                     38,
                     true});
-            __w.Write(" rel=\"stylesheet\" type=\"text/css\" />\r\n");
+            __w.Write("\" rel=\"stylesheet\" type=\"text/css\" />\r\n");
             __PageInspector_EndRenderTracing(new object[] {
                     __w});
             // This Begin call has no matching End inside the method, so the span is still open
