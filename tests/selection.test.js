@@ -104,20 +104,26 @@ test('the bank rows follow the bank: fund hold, no mapped banks or accounts, "Se
     assert.deepStrictEqual(shown(page, BANK_DEPENDENT), all(BANK_DEPENDENT, false));
     assert.deepStrictEqual(page.options('cmbGateway').map((o) => o.text), ['Select Gateway']);
     assert.strictEqual(page.value('txtFundAvail'), '');
+    assert.strictEqual(page.value('hdBankCode'), '');
 });
 
-test('choosing a mapped bank records it', async () => {
-    const page = await postBack(await postBack(await open(), 'cmbBank', { cmbBank: 'HARB' }), 'cmbMappedBank',
-        { cmbMappedBank: 'HARB2' });
+test('choosing a mapped bank records it, another bank records its own', async () => {
+    let page = await postBack(await open(), 'cmbBank', { cmbBank: 'HARB' });
+    assert.strictEqual(page.value('hidMappedBank'), 'HARB1');
+    page = await postBack(page, 'cmbMappedBank', { cmbMappedBank: 'HARB2' });
     assert.strictEqual(page.value('hidMappedBank'), 'HARB2');
+    page = await postBack(page, 'cmbBank', { cmbBank: 'COAST' });
+    assert.strictEqual(page.value('hidMappedBank'), '');
 });
 
 test('choosing a UPI gateway records it and asks for the UPI ID, the placeholder hides it again', async () => {
-    let page = await postBack(await open(), 'rdUPI', { PaymentOption: 'rdUPI' });
+    let page = await postBack(await open({ hidDefaultBank: 'HARB' }), 'rdUPI', { PaymentOption: 'rdUPI' });
+    assert.strictEqual(page.value('hdBankCode'), '', 'no UPI gateway yet');
     page = await postBack(page, 'ddlUPIGateway', { ddlUPIGateway: 'UPIB' });
     assert.strictEqual(page.value('hdBankCode'), 'UPIB');
     assert.deepStrictEqual(shown(page, ['trUPIGateway', 'trUPIID', 'trUPIValidation']),
         { trUPIGateway: true, trUPIID: true, trUPIValidation: true }, 'rows shown before stay shown');
     page = await postBack(page, 'ddlUPIGateway', { ddlUPIGateway: '0' });
     assert.deepStrictEqual(shown(page, ['trUPIID', 'trUPIValidation']), { trUPIID: false, trUPIValidation: false });
+    assert.strictEqual(page.value('hdBankCode'), '');
 });

@@ -95,6 +95,7 @@ namespace FT.PaymentGateway
             if (rdUPI.Checked)
             {
                 FillList(ddlUPIGateway, "Select UPI Gateway", Settings.SelectNodes("/PaymentGateway/UPIGateway"));
+                ddlUPIGateway_SelectedIndexChanged(sender, e);
                 Show(true, trUPIGateway);
                 Show(false, BankRows);
             }
@@ -137,10 +138,7 @@ namespace FT.PaymentGateway
         protected void ddlUPIGateway_SelectedIndexChanged(object sender, EventArgs e)
         {
             bool chosen = ddlUPIGateway.SelectedValue != "0";
-            if (chosen)
-            {
-                hdBankCode.Value = ddlUPIGateway.SelectedValue;
-            }
+            hdBankCode.Value = chosen ? ddlUPIGateway.SelectedValue : "";
             Show(chosen, trUPIID, trUPIValidation);
         }
 
@@ -213,13 +211,14 @@ namespace FT.PaymentGateway
 
         /// <summary>
         /// Fills the rows that depend on the bank chosen in cmbBank, or hides them and leaves no
-        /// gateway for "Select Bank".
+        /// gateway or bank code for "Select Bank".
         /// </summary>
         private void ApplyBank()
         {
             XmlElement bank = Find("Bank", cmbBank.SelectedValue);
             if (bank == null)
             {
+                hdBankCode.Value = hidMappedBank.Value = "";
                 FillList(cmbGateway, "Select Gateway", new XmlElement[0]);
                 Show(false, trMappedBanks, trAccountNo, trTransCharge, trLienUnLien, trExpiryDate, trFundAvailable, trSIBFundAvailable, trAmtBlk);
                 return;
@@ -227,6 +226,7 @@ namespace FT.PaymentGateway
             hdBankCode.Value = bank.GetAttribute("Code");
             FillList(cmbGateway, "Select Gateway", bank.SelectNodes("Gateway"));
             FillList(cmbMappedBank, null, bank.SelectNodes("MappedBank"));
+            hidMappedBank.Value = cmbMappedBank.SelectedValue;
             Show(cmbMappedBank.Items.Count > 0, trMappedBanks);
             ddlBankacct.Items.Clear();
             foreach (XmlElement account in bank.SelectNodes("Account"))
