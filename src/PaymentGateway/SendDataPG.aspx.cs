@@ -226,7 +226,7 @@ namespace FT.PaymentGateway
             hdBankCode.Value = bank.GetAttribute("Code");
             FillList(cmbGateway, "Select Gateway", bank.SelectNodes("Gateway"));
             FillList(cmbMappedBank, null, bank.SelectNodes("MappedBank"));
-            hidMappedBank.Value = cmbMappedBank.SelectedValue;
+            cmbMappedBank_selectedIndexChanged(this, EventArgs.Empty);
             Show(cmbMappedBank.Items.Count > 0, trMappedBanks);
             ddlBankacct.Items.Clear();
             foreach (XmlElement account in bank.SelectNodes("Account"))
