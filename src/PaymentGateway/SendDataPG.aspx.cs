@@ -12,8 +12,8 @@ namespace FT.PaymentGateway
     /// <summary>
     /// Code-behind of SendDataPGAM.aspx: the page on which a client picks how to pay (net banking,
     /// debit card or UPI), the product, bank, gateway and account, checks balances and blocked
-    /// amounts, and validates a UPI ID. Its control fields are in senddatapgam.aspx.cs; products,
-    /// banks and UPI gateways come from App_Data/PaymentGateway.xml.
+    /// amounts, and validates a UPI ID. Its control fields are in SendDataPG.aspx.designer.cs;
+    /// products, banks and UPI gateways come from App_Data/PaymentGateway.xml.
     /// </summary>
     public partial class SendDataPG
     {
