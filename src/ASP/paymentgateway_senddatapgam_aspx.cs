@@ -69,16 +69,10 @@ namespace ASP {
 <!DOCTYPE html PUBLIC ""-//W3C//DTD XHTML 1.0 Transitional//EN"" ""http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd"">
 <html xmlns=""http://www.w3.org/1999/xhtml"">
 ");
-
-// Slot 0 is the control, slot 2 its start offset in the page markup, slot 3 its length, and slot 4
-// true for plain literal text. Slot 1 is left null. Here the text starts at 580 and runs for 170
-// characters.
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 580;
-__pageInspectorParameters[3] = 170;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            // Slot 0 is the control, slot 2 its start offset in the page markup, slot 3 its length,
+            // and slot 4 true for plain literal text. Slot 1 is left null. Here the text starts at
+            // 580 and runs for 170 characters.
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 580, 170, true });
             return @__ctrl;
         }
         
@@ -149,14 +143,8 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             // This text becomes the browser title, because the literal is the only child added to
             // the title element.
             @__ctrl.Text = "PaymentGateway-To Broker Account";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 791;
-        __pageInspectorConstructParameters[3] = 109;
-        // False marks a server control, as opposed to the literal text chunks, which pass true.
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            // False marks a server control, as opposed to the literal text chunks, which pass true.
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 791, 109, false });
             return @__ctrl;
         }
 
@@ -172,13 +160,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::FTWebControl.FTWebLiteral __ctrl1;
             __ctrl1 = this.__BuildControllblBrokerAc();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 784;
-        __pageInspectorConstructParameters[3] = 124;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 784, 124, false });
             return @__ctrl;
         }
         
@@ -195,13 +177,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             // maximum-scale=1.0 stops pinch zoom in mobile browsers that honor it. The width
             // follows the device width.
             @__ctrl.Content = "width=device-width, initial-scale=1.0, maximum-scale=1.0";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 911;
-        __pageInspectorConstructParameters[3] = 91;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 911, 91, false });
             return @__ctrl;
         }
 
@@ -224,12 +200,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             // Rendering goes through __RenderHead1 instead of the default child rendering. That is
             // what places the stylesheet link after the title and meta tag.
             @__ctrl.SetRenderMethodDelegate(new global::System.Web.UI.RenderMethod(this.__RenderHead1));
-            object[] __pageInspectorParameters = new object[5];
-            __pageInspectorParameters[0] = @__ctrl;
-            __pageInspectorParameters[2] = 750;
-            __pageInspectorParameters[3] = 32;
-            __pageInspectorParameters[4] = false;
-            __PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 750, 32, false });
             return @__ctrl;
         }
         
@@ -306,13 +277,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
 
 <body class=""bx18 p30 content"">
     ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 1085;
-__pageInspectorParameters[3] = 697;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1085, 697, true });
             return @__ctrl;
         }
         
@@ -328,13 +293,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             this.hidFlag = @__ctrl;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "hidFlag";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 1782;
-        __pageInspectorConstructParameters[3] = 51;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1782, 51, false });
             return @__ctrl;
         }
         
@@ -345,13 +304,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             // spacing. It starts at offset 1833 and is 6 characters long.
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
     ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 1833;
-__pageInspectorParameters[3] = 6;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1833, 6, true });
             return @__ctrl;
         }
         
@@ -360,13 +313,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
     ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 1900;
-__pageInspectorParameters[3] = 6;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1900, 6, true });
             return @__ctrl;
         }
         
@@ -384,13 +331,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             this.smSendDataPG = @__ctrl;
             // The ID stays fixed so that script and server code can refer to this manager by name.
             @__ctrl.ID = "smSendDataPG";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 1906;
-        __pageInspectorConstructParameters[3] = 78;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1906, 78, false });
             return @__ctrl;
         }
         
@@ -402,13 +343,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
         <div>
             <div id=""divPopupHdr"" style=""display: none"">
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 1984;
-__pageInspectorParameters[3] = 93;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1984, 93, true });
             return @__ctrl;
         }
         
@@ -427,13 +362,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             // Hidden on the server, so neither the header nor its children are rendered. The
             // enclosing div is also set to display: none on the client.
             @__ctrl.Visible = false;
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2077;
-        __pageInspectorConstructParameters[3] = 67;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2077, 67, false });
             return @__ctrl;
         }
 
@@ -444,13 +373,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             </div>
             <div>
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2144;
-__pageInspectorParameters[3] = 57;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2144, 57, true });
             return @__ctrl;
         }
 
@@ -470,13 +393,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             // on the client. In the trace data this field starts at 2201 with length 67, so the
             // next literal starts at 2201 + 67 = 2268.
             @__ctrl.Value = "1000";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2201;
-        __pageInspectorConstructParameters[3] = 67;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2201, 67, false });
             return @__ctrl;
         }
         
@@ -485,13 +402,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2268;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2268, 18, true });
             return @__ctrl;
         }
         
@@ -510,13 +421,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             // Default height, paired with the width default of 1000. The field starts at 2268 + 18
             // = 2286, right after the whitespace literal.
             @__ctrl.Value = "600";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2286;
-        __pageInspectorConstructParameters[3] = 67;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2286, 67, false });
             return @__ctrl;
         }
         
@@ -525,13 +430,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2353;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2353, 18, true });
             return @__ctrl;
         }
         
@@ -552,13 +451,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdBank";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdBank";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2371;
-        __pageInspectorConstructParameters[3] = 64;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2371, 64, false });
             return @__ctrl;
         }
         
@@ -567,13 +460,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2435;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2435, 18, true });
             return @__ctrl;
         }
         
@@ -592,13 +479,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdUrl";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdUrl";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2453;
-        __pageInspectorConstructParameters[3] = 62;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2453, 62, false });
             return @__ctrl;
         }
         
@@ -607,13 +488,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2515;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2515, 18, true });
             return @__ctrl;
         }
         
@@ -630,13 +505,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdManagerId";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdManagerId";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2533;
-        __pageInspectorConstructParameters[3] = 74;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2533, 74, false });
             return @__ctrl;
         }
         
@@ -645,13 +514,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2607;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2607, 18, true });
             return @__ctrl;
         }
         
@@ -672,13 +535,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdTransactionId";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdTransactionId";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2625;
-        __pageInspectorConstructParameters[3] = 82;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2625, 82, false });
             return @__ctrl;
         }
         
@@ -687,13 +544,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2707;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2707, 18, true });
             return @__ctrl;
         }
         
@@ -710,13 +561,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdKey";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdKey";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2725;
-        __pageInspectorConstructParameters[3] = 62;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2725, 62, false });
             return @__ctrl;
         }
         
@@ -725,13 +570,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2787;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2787, 18, true });
             return @__ctrl;
         }
         
@@ -748,13 +587,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdProduct";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdProduct";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2805;
-        __pageInspectorConstructParameters[3] = 70;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2805, 70, false });
             return @__ctrl;
         }
         
@@ -763,13 +596,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2875;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2875, 18, true });
             return @__ctrl;
         }
         
@@ -786,13 +613,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdUserGroupId";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdUserId";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2893;
-        __pageInspectorConstructParameters[3] = 73;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2893, 73, false });
             return @__ctrl;
         }
         
@@ -801,13 +622,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 2966;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2966, 18, true });
             return @__ctrl;
         }
         
@@ -824,13 +639,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdUserID";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdUserID";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 2984;
-        __pageInspectorConstructParameters[3] = 68;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 2984, 68, false });
             return @__ctrl;
         }
         
@@ -839,13 +648,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3052;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3052, 18, true });
             return @__ctrl;
         }
         
@@ -862,13 +665,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdInterfaceType";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdInterfaceType";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3070;
-        __pageInspectorConstructParameters[3] = 82;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3070, 82, false });
             return @__ctrl;
         }
         
@@ -877,13 +674,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3152;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3152, 18, true });
             return @__ctrl;
         }
 
@@ -900,13 +691,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdContent";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdContent";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3170;
-        __pageInspectorConstructParameters[3] = 70;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3170, 70, false });
             return @__ctrl;
         }
         
@@ -915,13 +700,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3240;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3240, 18, true });
             return @__ctrl;
         }
         
@@ -938,13 +717,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdAgencyDetails";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdAgencyDetails";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3258;
-        __pageInspectorConstructParameters[3] = 82;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3258, 82, false });
             return @__ctrl;
         }
         
@@ -953,13 +726,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3340;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3340, 18, true });
             return @__ctrl;
         }
         
@@ -976,13 +743,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdTotalAmount";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdTotalAmount";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3358;
-        __pageInspectorConstructParameters[3] = 78;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3358, 78, false });
             return @__ctrl;
         }
         
@@ -991,13 +752,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3436;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3436, 18, true });
             return @__ctrl;
         }
         
@@ -1014,13 +769,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdBlockThirdParty";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdBlockThirdParty";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3454;
-        __pageInspectorConstructParameters[3] = 86;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3454, 86, false });
             return @__ctrl;
         }
         
@@ -1029,13 +778,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3540;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3540, 18, true });
             return @__ctrl;
         }
         
@@ -1052,13 +795,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdPeriodicity";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdPeriodicity";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3558;
-        __pageInspectorConstructParameters[3] = 78;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3558, 78, false });
             return @__ctrl;
         }
         
@@ -1067,13 +804,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3636;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3636, 18, true });
             return @__ctrl;
         }
         
@@ -1090,13 +821,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdBankBrokerCode";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdBankBrokerCode";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3654;
-        __pageInspectorConstructParameters[3] = 84;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3654, 84, false });
             return @__ctrl;
         }
         
@@ -1105,13 +830,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3738;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3738, 18, true });
             return @__ctrl;
         }
         
@@ -1128,13 +847,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidExpiryDate";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidExpiryDate";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3756;
-        __pageInspectorConstructParameters[3] = 78;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3756, 78, false });
             return @__ctrl;
         }
         
@@ -1143,13 +856,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3834;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3834, 18, true });
             return @__ctrl;
         }
         
@@ -1166,13 +873,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidCurrentDate";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidCurrentDate";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3852;
-        __pageInspectorConstructParameters[3] = 80;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3852, 80, false });
             return @__ctrl;
         }
         
@@ -1181,13 +882,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 3932;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3932, 18, true });
             return @__ctrl;
         }
         
@@ -1204,13 +899,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidExpiryRange";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidExpiryRange";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 3950;
-        __pageInspectorConstructParameters[3] = 80;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 3950, 80, false });
             return @__ctrl;
         }
         
@@ -1219,13 +908,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4030;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4030, 18, true });
             return @__ctrl;
         }
         
@@ -1242,13 +925,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidManagerVersion";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidManagerVersion";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4048;
-        __pageInspectorConstructParameters[3] = 86;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4048, 86, false });
             return @__ctrl;
         }
         
@@ -1257,13 +934,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4134;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4134, 18, true });
             return @__ctrl;
         }
         
@@ -1280,13 +951,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidDefaultBank";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidDefaultBank";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4152;
-        __pageInspectorConstructParameters[3] = 80;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4152, 80, false });
             return @__ctrl;
         }
         
@@ -1295,13 +960,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4232;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4232, 18, true });
             return @__ctrl;
         }
         
@@ -1318,13 +977,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidHoldExpiryDate";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidHoldExpiryDate";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4250;
-        __pageInspectorConstructParameters[3] = 86;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4250, 86, false });
             return @__ctrl;
         }
         
@@ -1333,13 +986,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4336;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4336, 18, true });
             return @__ctrl;
         }
         
@@ -1356,13 +1003,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidMappedBank";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidMappedBank";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4354;
-        __pageInspectorConstructParameters[3] = 78;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4354, 78, false });
             return @__ctrl;
         }
         
@@ -1371,13 +1012,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4432;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4432, 18, true });
             return @__ctrl;
         }
         
@@ -1394,13 +1029,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdBankListUrl";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdBankListUrl";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4450;
-        __pageInspectorConstructParameters[3] = 78;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4450, 78, false });
             return @__ctrl;
         }
         
@@ -1409,13 +1038,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4528;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4528, 18, true });
             return @__ctrl;
         }
         
@@ -1432,13 +1055,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidIncludeTransCharge";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidIncludeTransCharge";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4546;
-        __pageInspectorConstructParameters[3] = 94;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4546, 94, false });
             return @__ctrl;
         }
         
@@ -1447,13 +1064,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4640;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4640, 18, true });
             return @__ctrl;
         }
         
@@ -1470,13 +1081,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidATOMPGAmt";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidATOMPGAmt";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4658;
-        __pageInspectorConstructParameters[3] = 76;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4658, 76, false });
             return @__ctrl;
         }
         
@@ -1485,13 +1090,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4734;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4734, 18, true });
             return @__ctrl;
         }
         
@@ -1508,13 +1107,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidATOMPGErrMsg";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidATOMPGErrMsg";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4752;
-        __pageInspectorConstructParameters[3] = 82;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4752, 82, false });
             return @__ctrl;
         }
         
@@ -1523,13 +1116,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4834;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4834, 18, true });
             return @__ctrl;
         }
         
@@ -1546,13 +1133,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidErrMsgTitle";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidErrMsgTitle";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4852;
-        __pageInspectorConstructParameters[3] = 80;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4852, 80, false });
             return @__ctrl;
         }
         
@@ -1561,13 +1142,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 4932;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4932, 18, true });
             return @__ctrl;
         }
         
@@ -1584,13 +1159,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidS2SValue";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidS2SValue";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 4950;
-        __pageInspectorConstructParameters[3] = 74;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 4950, 74, false });
             return @__ctrl;
         }
         
@@ -1599,13 +1168,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 5024;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5024, 18, true });
             return @__ctrl;
         }
         
@@ -1622,13 +1185,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidAvailableBal";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidAvailableBal";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 5042;
-        __pageInspectorConstructParameters[3] = 82;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5042, 82, false });
             return @__ctrl;
         }
         
@@ -1637,13 +1194,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 5124;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5124, 18, true });
             return @__ctrl;
         }
         
@@ -1660,13 +1211,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hidCSSFileName";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hidCSSFileName";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 5142;
-        __pageInspectorConstructParameters[3] = 80;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5142, 80, false });
             return @__ctrl;
         }
         
@@ -1675,13 +1220,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 5222;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5222, 18, true });
             return @__ctrl;
         }
         
@@ -1698,13 +1237,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdNetBankingShow";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdNetBankingShow";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 5240;
-        __pageInspectorConstructParameters[3] = 84;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5240, 84, false });
             return @__ctrl;
         }
         
@@ -1713,13 +1246,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 5324;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5324, 18, true });
             return @__ctrl;
         }
         
@@ -1736,13 +1263,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdDebitCardShow";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdDebitCardShow";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 5342;
-        __pageInspectorConstructParameters[3] = 82;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5342, 82, false });
             return @__ctrl;
         }
         
@@ -1751,13 +1272,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 5424;
-__pageInspectorParameters[3] = 18;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5424, 18, true });
             return @__ctrl;
         }
         
@@ -1774,13 +1289,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             @__ctrl.ID = "hdUPIShow";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.Name = "hdUPIShow";
-            
-        object[] __pageInspectorConstructParameters = new object[5];
-        __pageInspectorConstructParameters[0] = @__ctrl;
-        __pageInspectorConstructParameters[2] = 5442;
-        __pageInspectorConstructParameters[3] = 70;
-        __pageInspectorConstructParameters[4] = false;
-        __PageInspector_SetTraceData(__pageInspectorConstructParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5442, 70, false });
             return @__ctrl;
         }
         
@@ -1791,13 +1300,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
 </body>
 </html>
 ");
-
-object[] __pageInspectorParameters = new object[5];
-__pageInspectorParameters[0] = @__ctrl;
-__pageInspectorParameters[2] = 37051;
-__pageInspectorParameters[3] = 21;
-__pageInspectorParameters[4] = true;
-__PageInspector_SetTraceData(__pageInspectorParameters);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 37051, 21, true });
             return @__ctrl;
         }
         
