@@ -42,13 +42,12 @@ namespace ASP {
             @__ctrl.ID = "lblPaymentOption";
             // Trace data is the control, a null, two integers and a flag. In this class the flag
             // is true for literal text controls and false for server controls.
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     9385,
                     74,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -56,13 +55,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control67() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     9459,
                     34,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -84,13 +82,12 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl3;
             __ctrl3 = this.__BuildControl__control67();
             __parser.AddParsedSubObject(__ctrl3);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     9314,
                     184,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return __ctrl;
         }
         
@@ -116,13 +113,12 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "trPaymentOptionLabel";
             this.__BuildControl__control64(@__ctrl.Cells);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     9235,
                     296,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -142,13 +138,12 @@ namespace ASP {
                     "Sameer:11-12-2018:ATOM UPI implementation in Payment Gateway for NetNet <End> -->\r" +
                     "\n                        ");
             __ctrl.TemplateControl = this;
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     9531,
                     888,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -184,13 +179,12 @@ namespace ASP {
             // or Update is called on it explicitly. Other asynchronous postbacks leave its content
             // unchanged.
             @__ctrl.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     8948,
                     1533,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -206,13 +200,12 @@ namespace ASP {
                     "v end-->\r\n                                           <!--BT-145:Sameer:11-12-20" +
                     "18:ATOM UPI implementation in Payment Gateway for NetNet <End> -->\r\n              " +
                     "      </table>\r\n                </div>\r\n                ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     10481,
                     516,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
 
@@ -220,13 +213,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control70() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                    ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     11039,
                     22,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
 
@@ -234,13 +226,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control71() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                            ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     11186,
                     30,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
 
@@ -274,13 +265,12 @@ namespace ASP {
             // All three radio buttons route to the same handler, so the handler has to work out
             // which option is now selected instead of relying on the sender.
             @__ctrl.CheckedChanged += new System.EventHandler(this.rdPaymentOption_CheckChanged);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     11216,
                     297,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
 
@@ -288,13 +278,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control72() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                            ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     11513,
                     30,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -316,13 +305,12 @@ namespace ASP {
             @__ctrl.GroupName = "PaymentOption";
             @__ctrl.TabIndex = ((short)(16));
             @__ctrl.CheckedChanged += new System.EventHandler(this.rdPaymentOption_CheckChanged);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     11543,
                     284,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -332,13 +320,12 @@ namespace ASP {
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                <!--BT-145:" +
                     "Sameer:11-12-2018:ATOM UPI implementation in Payment Gateway for NetNet <Start> -->" +
                     "\r\n                            ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     11827,
                     159,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -360,13 +347,12 @@ namespace ASP {
             @__ctrl.GroupName = "PaymentOption";
             @__ctrl.TabIndex = ((short)(17));
             @__ctrl.CheckedChanged += new System.EventHandler(this.rdPaymentOption_CheckChanged);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     11986,
                     237,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
 
@@ -374,13 +360,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control74() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     12223,
                     26,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
 
@@ -415,13 +400,12 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl7;
             __ctrl7 = this.__BuildControl__control74();
             __parser.AddParsedSubObject(__ctrl7);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     11130,
                     1125,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -439,13 +423,12 @@ namespace ASP {
             @__ctrl.ID = "Label2";
             @__ctrl.Text = "Product";
             @__ctrl.CssClass = "font-regular size-11";
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     12647,
                     107,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -466,13 +449,12 @@ namespace ASP {
             @__ctrl.CssClass = "font-regular size-12";
             // Changing the product runs cmbPeriodicity_SelectedIndexChanged on the server.
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cmbPeriodicity_SelectedIndexChanged);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     12797,
                     281,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
 
@@ -482,13 +464,12 @@ namespace ASP {
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                    <div cla" +
                     "ss=\"d-flex column gap-10 selectWrap basis-50 m-t-20\">\r\n                            " +
                     "            ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     13649,
                     141,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -506,13 +487,12 @@ namespace ASP {
             @__ctrl.ID = "bank";
             @__ctrl.Text = "Bank";
             @__ctrl.CssClass = "font-regular size-11";
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     13790,
                     102,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -520,13 +500,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control76() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                        ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     13892,
                     42,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -572,13 +551,12 @@ namespace ASP {
             // A change of bank is handled by cmbBank_selectedIndexChanged, which runs after the
             // client script above.
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cmbBank_selectedIndexChanged);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     13934,
                     472,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -587,13 +565,12 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                    </div> " +
                     "                              \r\n                                ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     14406,
                     109,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -620,13 +597,12 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl5;
             __ctrl5 = this.__BuildControl__control79();
             __parser.AddParsedSubObject(__ctrl5);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     13582,
                     939,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -634,13 +610,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control80() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                        ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     14754,
                     43,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
 
@@ -657,13 +632,12 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblGateway";
             @__ctrl.Text = "Gateway";
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     14797,
                     79,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -671,13 +645,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control81() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                        ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     14876,
                     43,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -717,13 +690,12 @@ namespace ASP {
             @__ctrl.AutoPostBack = false;
             @__ctrl.CssClass = "font-regular size-12";
             this.__BuildControl__control82(@__ctrl.Items);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     14919,
                     291,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -732,13 +704,12 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("                                              \r\n     " +
                     "                               ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     15210,
                     84,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
 
@@ -765,13 +736,12 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl5;
             __ctrl5 = this.__BuildControl__control84();
             __parser.AddParsedSubObject(__ctrl5);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     14661,
                     639,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -779,13 +749,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control85() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                        ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     15426,
                     42,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -802,13 +771,12 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "bank1";
             @__ctrl.Text = "Mapped Bank";
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     15468,
                     78,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
         
@@ -816,13 +784,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control86() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                        ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     15546,
                     42,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
         
@@ -842,13 +809,12 @@ namespace ASP {
             @__ctrl.AutoPostBack = true;
             @__ctrl.CssClass = "font-regular size-12";
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cmbMappedBank_selectedIndexChanged);
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     15588,
                     283,
-                    false};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    false});
             return @__ctrl;
         }
 
@@ -856,13 +822,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control87() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                    ");
-            object[] pageInspectorParams = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     __ctrl,
                     null,
                     15871,
                     38,
-                    true};
-            __PageInspector_SetTraceData(pageInspectorParams);
+                    true});
             return __ctrl;
         }
     }
