@@ -68,7 +68,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control65() {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
             __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(__ctrl)).ColSpan = 2;
+            __ctrl.ColSpan = 2;
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "pBA5 pL4");
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control66();
@@ -261,7 +261,7 @@ namespace ASP {
             @__ctrl.GroupName = "PaymentOption";
             // The payment options take tab indexes 15 to 17, which places them after the dropdowns
             // at 1 to 4 in keyboard order.
-            @__ctrl.TabIndex = ((short)(15));
+            @__ctrl.TabIndex = 15;
             // All three radio buttons route to the same handler, so the handler has to work out
             // which option is now selected instead of relying on the sender.
             @__ctrl.CheckedChanged += new System.EventHandler(this.rdPaymentOption_CheckChanged);
@@ -303,7 +303,7 @@ namespace ASP {
             @__ctrl.Text = "Debit Card";
             @__ctrl.AutoPostBack = true;
             @__ctrl.GroupName = "PaymentOption";
-            @__ctrl.TabIndex = ((short)(16));
+            @__ctrl.TabIndex = 16;
             @__ctrl.CheckedChanged += new System.EventHandler(this.rdPaymentOption_CheckChanged);
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
@@ -345,7 +345,7 @@ namespace ASP {
             @__ctrl.Text = "UPI";
             @__ctrl.AutoPostBack = true;
             @__ctrl.GroupName = "PaymentOption";
-            @__ctrl.TabIndex = ((short)(17));
+            @__ctrl.TabIndex = 17;
             @__ctrl.CheckedChanged += new System.EventHandler(this.rdPaymentOption_CheckChanged);
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
@@ -444,7 +444,7 @@ namespace ASP {
             this.cmbPeriodicity = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cmbPeriodicity";
-            @__ctrl.TabIndex = ((short)(1));
+            @__ctrl.TabIndex = 1;
             @__ctrl.AutoPostBack = true;
             @__ctrl.CssClass = "font-regular size-12";
             // Changing the product runs cmbPeriodicity_SelectedIndexChanged on the server.
@@ -541,7 +541,7 @@ namespace ASP {
             this.cmbBank = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cmbBank";
-            @__ctrl.TabIndex = ((short)(2));
+            @__ctrl.TabIndex = 2;
             @__ctrl.AutoPostBack = true;
             @__ctrl.CssClass = "font-regular size-12";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", "javascript:FormURLforTechView();");
@@ -686,7 +686,7 @@ namespace ASP {
             this.cmbGateway = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cmbGateway";
-            @__ctrl.TabIndex = ((short)(3));
+            @__ctrl.TabIndex = 3;
             @__ctrl.AutoPostBack = false;
             @__ctrl.CssClass = "font-regular size-12";
             this.__BuildControl__control82(@__ctrl.Items);
@@ -805,7 +805,7 @@ namespace ASP {
             this.cmbMappedBank = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cmbMappedBank";
-            @__ctrl.TabIndex = ((short)(4));
+            @__ctrl.TabIndex = 4;
             @__ctrl.AutoPostBack = true;
             @__ctrl.CssClass = "font-regular size-12";
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cmbMappedBank_selectedIndexChanged);

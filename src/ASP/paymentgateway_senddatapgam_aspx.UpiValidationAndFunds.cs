@@ -80,10 +80,10 @@ namespace ASP
             // The Click event is raised on postback only when a control with this ID exists in the
             // rebuilt tree. The ID must therefore stay stable between requests.
             @__ctrl.ID = "lnkValidateVPA";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = "Validate";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = "button primary";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lnkValidateVPA_Click);
+            @__ctrl.Text = "Validate";
+            @__ctrl.CssClass = "button primary";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.lnkValidateVPA_Click);
             // This is trace data only and is not part of the link's behaviour.
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 20804, 208, false });
             return @__ctrl;
@@ -194,9 +194,9 @@ namespace ASP
             this.ftwlFundAvail = @__ctrl;
             // The skin is applied before CssClass and Text so those assignments take precedence.
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "font-regular size-11";
+            @__ctrl.CssClass = "font-regular size-11";
             @__ctrl.ID = "ftwlFundAvail";
-            ((FTWebControl.FTWebLabel)(@__ctrl)).Text = "Balance:";
+            @__ctrl.Text = "Balance:";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 21376, 115, false });
             return @__ctrl;
         }
@@ -263,11 +263,11 @@ namespace ASP
             }
             this.btnGetFundAvailable = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "btnConfirm mR5";
+            @__ctrl.CssClass = "btnConfirm mR5";
             @__ctrl.ID = "btnGetFundAvailable";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).TabIndex = ((short)(9));
-            ((FTWebControl.FTWebButton)(@__ctrl)).Text = "Check";
-            ((FTWebControl.FTWebButton)(@__ctrl)).Click += new System.EventHandler(this.btnGetFundAvailable_ServerClick);
+            @__ctrl.TabIndex = 9;
+            @__ctrl.Text = "Check";
+            @__ctrl.Click += new System.EventHandler(this.btnGetFundAvailable_ServerClick);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 21738, 153, false });
             return @__ctrl;
         }
@@ -370,7 +370,7 @@ namespace ASP
             this.FTWebLabel1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FTWebLabel1";
-            ((FTWebControl.FTWebLabel)(@__ctrl)).Text = "View Account Balance:";
+            @__ctrl.Text = "View Account Balance:";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 22483, 94, false });
             return @__ctrl;
         }
@@ -437,12 +437,12 @@ namespace ASP
             }
             this.btnGetSIBFundAvailable = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "button outline";
+            @__ctrl.CssClass = "button outline";
             @__ctrl.ID = "btnGetSIBFundAvailable";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).TabIndex = ((short)(9));
-            ((FTWebControl.FTWebButton)(@__ctrl)).Text = "Check Balance";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((FTWebControl.FTWebButton)(@__ctrl)).Click += new System.EventHandler(this.lnkCheckBlkAmt_Click);
+            @__ctrl.TabIndex = 9;
+            @__ctrl.Text = "Check Balance";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Click += new System.EventHandler(this.lnkCheckBlkAmt_Click);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 22877, 166, false });
             return @__ctrl;
         }
@@ -551,10 +551,10 @@ namespace ASP
             // win.
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lnkCheckBlkAmt";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = "Check Balance";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = "button outline";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lnkCheckBlkAmt_Click);
+            @__ctrl.Text = "Check Balance";
+            @__ctrl.CssClass = "button outline";
+            @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.lnkCheckBlkAmt_Click);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 23805, 171, false });
             return @__ctrl;
         }
@@ -615,7 +615,7 @@ namespace ASP
             this.ftwlAmtLedger = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ftwlAmtLedger";
-            ((FTWebControl.FTWebLabel)(@__ctrl)).Text = "Ledger Balance:";
+            @__ctrl.Text = "Ledger Balance:";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 24983, 90, false });
             return @__ctrl;
         }
@@ -647,7 +647,7 @@ namespace ASP
             this.ftwlAmtLedgerVal = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ftwlAmtLedgerVal";
-            ((FTWebControl.FTWebLabel)(@__ctrl)).Text = "0.00";
+            @__ctrl.Text = "0.00";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 25316, 82, false });
             return @__ctrl;
         }
@@ -730,7 +730,7 @@ namespace ASP
             this.ftwlAvailBal = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ftwlAvailBal";
-            ((FTWebControl.FTWebLabel)(@__ctrl)).Text = "Available Balance:";
+            @__ctrl.Text = "Available Balance:";
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 25992, 92, false });
             return @__ctrl;
         }

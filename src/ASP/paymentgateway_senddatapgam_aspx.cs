@@ -215,8 +215,8 @@ namespace ASP {
             // is not counted as part of the head's own literal text.
             __PageInspector_EndRenderTracing(new object[] {
                     __w});
-            ((global::System.Web.UI.Control)(parameterContainer.Controls[0])).RenderControl(__w);
-            ((global::System.Web.UI.Control)(parameterContainer.Controls[1])).RenderControl(__w);
+            parameterContainer.Controls[0].RenderControl(__w);
+            parameterContainer.Controls[1].RenderControl(__w);
             // Each chunk of literal head markup is wrapped in a Begin and an End call. The call
             // carries the markup path, start offset, length and a literal flag. The offsets chain
             // from one chunk to the next: 1002 + 13 = 1015, 1015 + 25 = 1040, 1040 + 38 = 1078.
@@ -357,7 +357,7 @@ namespace ASP {
                 @__ctrl = new usercontrols_popupheader_ascx();
             }
             this.PopupHeader1 = @__ctrl;
-            ((global::System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
+            @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "PopupHeader1";
             // Hidden on the server, so neither the header nor its children are rendered. The
             // enclosing div is also set to display: none on the client.
