@@ -1,5 +1,3 @@
-using System.Security.Permissions;
-
 namespace ASP
 {
     public partial class paymentgateway_senddatapgam_aspx : global::FT.PaymentGateway.SendDataPG, global::System.Web.IHttpHandler

@@ -3,12 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using System.Xml.Serialization;
-using System.Xml.Schema;
-using System.Drawing.Imaging;
-using System.Runtime.Remoting;
-
-
 namespace ASP
 {
     public partial class paymentgateway_senddatapgam_aspx : FT.PaymentGateway.SendDataPG, System.Web.IHttpHandler
