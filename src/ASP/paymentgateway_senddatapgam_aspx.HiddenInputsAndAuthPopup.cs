@@ -59,7 +59,7 @@ namespace ASP
                 @__ctrl = new HtmlInputHidden();
             }
             // The field is assigned before any properties are set, so page code can reach this
-            // input by the hidHoldErrMsg name the markup declares.
+            // input by the hidSIBHoldErrMsg name the markup declares.
             this.hidSIBHoldErrMsg = @__ctrl;
             @__ctrl.ID = "hidSIBHoldErrMsg";
             ((IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");

@@ -309,8 +309,7 @@ namespace ASP {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
             // The ScriptManager is added as the form's first server control, ahead of the
-            // UpdatePanel and the other AJAX controls that depend on it. Page methods are enabled
-            // on it.
+            // UpdatePanel and the other AJAX controls that depend on it.
             System.Web.UI.ScriptManager __ctrl2;
             __ctrl2 = this.__BuildControlsmSendDataPG();
             __parser.AddParsedSubObject(__ctrl2);
