@@ -52,7 +52,7 @@ namespace ASP
             // When an object activator is registered, it supplies the control so that dependency
             // injection can provide it. Otherwise the control is created directly. Every builder
             // below follows the same pattern.
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(HtmlInputHidden))));
             }
             else {
@@ -122,7 +122,7 @@ namespace ASP
         private HtmlInputHidden __BuildControlhidExFundTransferStatus()
         {
             HtmlInputHidden @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(HtmlInputHidden))));
             }
             else {
@@ -167,7 +167,7 @@ namespace ASP
         private HtmlInputHidden __BuildControlhidExFundTransferURL()
         {
             HtmlInputHidden @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(HtmlInputHidden))));
             }
             else {
@@ -211,7 +211,7 @@ namespace ASP
         private HtmlInputHidden __BuildControlhidTPSSOMemberId()
         {
             HtmlInputHidden @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(HtmlInputHidden))));
             }
             else {
@@ -291,7 +291,7 @@ namespace ASP
         private HtmlInputHidden __BuildControlhdBankCode()
         {
             HtmlInputHidden @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(HtmlInputHidden))));
             }
             else {
@@ -336,7 +336,7 @@ namespace ASP
         private HtmlInputHidden __BuildControlhdMaxAmt()
         {
             HtmlInputHidden @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(HtmlInputHidden))));
             }
             else {
@@ -398,7 +398,7 @@ namespace ASP
         private System.Web.UI.WebControls.Label __BuildControlLabel1()
         {
             System.Web.UI.WebControls.Label @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((System.Web.UI.WebControls.Label)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Label))));
             }
             else {
@@ -445,7 +445,7 @@ namespace ASP
         private FTWebControl.FTWebLabel __BuildControllblCipherMsg()
         {
             FTWebControl.FTWebLabel @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((FTWebControl.FTWebLabel)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLabel))));
             }
             else {
@@ -526,7 +526,7 @@ namespace ASP
         private HtmlInputPassword __BuildControltxtOtp()
         {
             HtmlInputPassword @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((HtmlInputPassword)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(HtmlInputPassword))));
             }
             else {
@@ -557,7 +557,7 @@ namespace ASP
         private System.Web.UI.WebControls.Button __BuildControlbtnAuth()
         {
             System.Web.UI.WebControls.Button @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((System.Web.UI.WebControls.Button)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Button))));
             }
             else {
@@ -590,7 +590,7 @@ namespace ASP
         private System.Web.UI.WebControls.Button __BuildControlbtnCancl()
         {
             System.Web.UI.WebControls.Button @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((System.Web.UI.WebControls.Button)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.Button))));
             }
             else {
@@ -639,7 +639,7 @@ namespace ASP
         private FTWebControl.FTWebLinkButton __BuildControlhpGenerateCipher()
         {
             FTWebControl.FTWebLinkButton @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((FTWebControl.FTWebLinkButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLinkButton))));
             }
             else {
@@ -739,7 +739,7 @@ namespace ASP
         private FTWebControl.FTWebLiteral __BuildControltnc()
         {
             FTWebControl.FTWebLiteral @__ctrl;
-            if (((IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator)) != null) {
+            if (System.Web.HttpRuntime.WebObjectActivator != null) {
                 @__ctrl = ((FTWebControl.FTWebLiteral)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
